@@ -322,7 +322,7 @@ namespace CyteTro.GarmeRel.OrcamentoDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitConnection() {
             this._connection = new global::FirebirdSql.Data.FirebirdClient.FbConnection();
-            this._connection.ConnectionString = global::CyteTro.GarmeRel.Properties.Settings.Default.connString;
+            this._connection.ConnectionString = global::CyteTro.GarmeRel.Properties.Settings.Default.StringConexao;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
