@@ -1,0 +1,48 @@
+using System;
+using Xunit;
+
+namespace CyteTro.GarmeRel.Tests
+{
+    [Collection("Banco")]
+    public class AppHelperTests
+    {
+        static int Contar(string sql, params object[] valores)
+        {
+            return Convert.ToInt32(BancoFixture.Sql(sql, valores));
+        }
+
+        [Fact]
+        public void RemoverOrcamentoRemoveSoAquele()
+        {
+            int a = FbHelper.GetGeneratorValue(FbHelper.GEN_ORCAMENTO);
+            int b = FbHelper.GetGeneratorValue(FbHelper.GEN_ORCAMENTO);
+            BancoFixture.Sql("INSERT INTO ORCAMENTO (ID_ORCAMENTO, CLIENTE_NOME) VALUES (@p0, 'A')", a);
+            BancoFixture.Sql("INSERT INTO ORCAMENTO (ID_ORCAMENTO, CLIENTE_NOME) VALUES (@p0, 'B')", b);
+            BancoFixture.Sql("INSERT INTO ORCAMENTO_PRODUTO (ID_ORCAMENTO_ITEM, ID_ORCAMENTO, PRODUTO_NOME) VALUES (GEN_ID(GEN_ORCAMENTO_PRODUTO, 1), @p0, 'X')", a);
+
+            AppHelper.RemoverOrcamento(a);
+
+            Assert.Equal(0, Contar("SELECT COUNT(*) FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", a));
+            Assert.Equal(0, Contar("SELECT COUNT(*) FROM ORCAMENTO_PRODUTO WHERE ID_ORCAMENTO = @p0", a));
+            Assert.Equal(1, Contar("SELECT COUNT(*) FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", b));
+        }
+
+        [Fact]
+        public void RemoverProdutosDeUmaTabelaOuDeTodas()
+        {
+            int[] tabelas = { FbHelper.GetGeneratorValue(FbHelper.GEN_TABELA), FbHelper.GetGeneratorValue(FbHelper.GEN_TABELA) };
+            foreach (int t in tabelas)
+            {
+                BancoFixture.Sql("INSERT INTO TABELA (ID_TABELA, NOME) VALUES (@p0, 'T')", t);
+                BancoFixture.Sql("INSERT INTO TABELA_PRODUTO (ID_TABELA_ITEM, ID_TABELA, NOME) VALUES (GEN_ID(GEN_TABELA_PRODUTO, 1), @p0, 'P')", t);
+            }
+
+            AppHelper.RemoverProdutos(tabelas[0]);
+            Assert.Equal(0, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", tabelas[0]));
+            Assert.Equal(1, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", tabelas[1]));
+
+            AppHelper.RemoverProdutos();
+            Assert.Equal(0, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"));
+        }
+    }
+}
