@@ -28,6 +28,8 @@ namespace CyteTro.GarmeRel
             set { _logado = value; }
         }
         private static Timer _temporizador = new Timer();
+        // The shareware notice comes back every 15 minutes.
+        private const int INTERVALO_AVISO = 15 * 60 * 1000;
         private static bool _logado = false;
 
         /// <summary>
@@ -36,6 +38,7 @@ namespace CyteTro.GarmeRel
         [STAThread]
         static void Main()
         {
+            DevExpress.XtraPrinting.Localization.PreviewLocalizer.Active = new Componentes.XtraReportLocalizer();
             Permissao = new Permissoes();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
@@ -52,6 +55,9 @@ namespace CyteTro.GarmeRel
                 Application.Exit();
                 return;
             }
+            _temporizador.Tick += new EventHandler(_temporizador_Tick);
+            _temporizador.Interval = INTERVALO_AVISO;
+            _temporizador.Start();
             try
             {
                  Application.Run(new FrmMain());

@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+
+namespace CyteTro.GarmeRel
+{
+    public partial class FrmMain : DevExpress.XtraEditors.XtraForm
+    {
+        public FrmMain()
+        {
+            InitializeComponent();
+            this.Text = Application.ProductName;
+            this.Icon = Properties.Resources.Icone32x32;
+        }
+
+        private void testeImpressaoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Componentes.TallanoPrintText teste = new Componentes.TallanoPrintText())
+                teste.ExibirPreview();
+        }
+
+        private void sairToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
