@@ -39,13 +39,14 @@ namespace CyteTro.GarmeRel
         static void Main()
         {
             DevExpress.XtraPrinting.Localization.PreviewLocalizer.Active = new Componentes.XtraReportLocalizer();
-            Permissao = new Permissoes();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Only on the first run is the connection pointed at the bundled database and saved;
             // later runs reuse the stored string.
             if (Properties.Settings.Default.FirstRun)
                 ConfigurarConexao();
+            // Created after the first-run setup, since it keeps the connection string it reads.
+            Permissao = new Permissoes();
             using (FrmLogin login = new FrmLogin())
                 login.ShowDialog();
              // _logado is expected to be set to true by the login form; when it stays false, the
