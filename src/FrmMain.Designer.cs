@@ -29,6 +29,8 @@ namespace CyteTro.GarmeRel
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.arquivoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cadastrosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.permissoesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.testeImpressaoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sairToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
@@ -37,7 +39,8 @@ namespace CyteTro.GarmeRel
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.arquivoToolStripMenuItem});
+            this.arquivoToolStripMenuItem,
+            this.cadastrosToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1000, 24);
@@ -50,6 +53,19 @@ namespace CyteTro.GarmeRel
             this.sairToolStripMenuItem});
             this.arquivoToolStripMenuItem.Name = "arquivoToolStripMenuItem";
             this.arquivoToolStripMenuItem.Text = "&Arquivo";
+            // 
+            // cadastrosToolStripMenuItem
+            // 
+            this.cadastrosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.permissoesToolStripMenuItem});
+            this.cadastrosToolStripMenuItem.Name = "cadastrosToolStripMenuItem";
+            this.cadastrosToolStripMenuItem.Text = "&Cadastros";
+            // 
+            // permissoesToolStripMenuItem
+            // 
+            this.permissoesToolStripMenuItem.Name = "permissoesToolStripMenuItem";
+            this.permissoesToolStripMenuItem.Text = "Permissões";
+            this.permissoesToolStripMenuItem.Click += new System.EventHandler(this.permissoesToolStripMenuItem_Click);
             // 
             // testeImpressaoToolStripMenuItem
             // 
@@ -83,5 +99,7 @@ namespace CyteTro.GarmeRel
         private System.Windows.Forms.ToolStripMenuItem arquivoToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem testeImpressaoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sairToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cadastrosToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem permissoesToolStripMenuItem;
     }
 }

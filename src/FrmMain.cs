@@ -18,6 +18,13 @@ namespace CyteTro.GarmeRel
                 teste.ExibirPreview();
         }
 
+        private void permissoesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Cadastros.FrmListPermissoes frm = new Cadastros.FrmListPermissoes();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
         private void sairToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();

@@ -115,6 +115,7 @@ namespace CyteTro.GarmeRel.Cadastros
             this.simpleButton2.Size = new System.Drawing.Size(96, 25);
             this.simpleButton2.TabIndex = 2;
             this.simpleButton2.Text = "Recarregar";
+            this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
             // 
             // dataGridView1
             // 

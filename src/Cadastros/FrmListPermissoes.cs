@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CyteTro.GarmeRel.Classes;
 using DevExpress.XtraEditors;
 
 namespace CyteTro.GarmeRel.Cadastros
@@ -54,6 +53,11 @@ namespace CyteTro.GarmeRel.Cadastros
 		}
 
 		private void lbOperadores_Click(object sender, EventArgs e)
+		{
+			CarregarPermissoes();
+		}
+
+		private void simpleButton2_Click(object sender, EventArgs e)
 		{
 			CarregarPermissoes();
 		}
