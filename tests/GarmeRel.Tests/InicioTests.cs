@@ -1,3 +1,6 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CyteTro.GarmeRel.Tests
@@ -68,6 +71,44 @@ namespace CyteTro.GarmeRel.Tests
             Assert.True(permissoes.LerPermissao(Permissoes.TipoPermissao.tpAcesso, 14));
             Assert.False(permissoes.LerPermissao(Permissoes.TipoPermissao.tpLeitura, 14));
             Assert.False(permissoes.LerPermissao(Permissoes.TipoPermissao.tpAcesso, 13));
+        }
+    
+        [Fact]
+        public void TemporizadorMostraOAvisoEVoltaALigar()
+        {
+            Timer timer = new Timer();
+            string aviso = null;
+            Dialogos.Tratar(() => typeof(Program).GetMethod("_temporizador_Tick", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { timer, EventArgs.Empty }),
+                f =>
+                {
+                    FrmAviso frm = f as FrmAviso;
+                    if (frm == null) return false;
+                    Assert.False(timer.Enabled);
+                    aviso = frm.lblAviso.Text;
+                    frm.btOK.PerformClick();
+                    return true;
+                });
+            Assert.Equal(Properties.Resources.MSG_SHAREWARE, aviso);
+            Assert.True(timer.Enabled);
+        }
+
+        [Fact]
+        public void JanelaPrincipalAbreOTesteDeImpressao()
+        {
+            using (FrmMain main = new FrmMain())
+            {
+                main.Show();
+                Assert.True(main.IsMdiContainer);
+                PrintPreviewDialog preview = null;
+                Dialogos.Tratar(() => main.testeImpressaoToolStripMenuItem.PerformClick(), f =>
+                {
+                    preview = f as PrintPreviewDialog;
+                    if (preview == null) return false;
+                    f.Close();
+                    return true;
+                });
+                Assert.IsType<Componentes.TallanoPrintText>(preview.Document);
+            }
         }
     }
 }
