@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using CyteTro.GarmeRel.Utils;
-using CyteTro.GarmeRel.Classes;
 using DevExpress.XtraEditors;
 
 namespace CyteTro.GarmeRel.Cadastros
