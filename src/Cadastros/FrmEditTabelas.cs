@@ -29,9 +29,9 @@ namespace CyteTro.GarmeRel.Cadastros
 
         private void tABELABindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
-            // Validate and EndEdit push the field still being edited into the DataTable. Without
-            // them Update would miss the last change.
-            this.Validate();
+            // ValidateChildren (Validate does nothing under Mono) and EndEdit push the field still
+            // being edited into the DataTable. Without them Update would miss the last change.
+            this.ValidateChildren();
             this.tABELABindingSource.EndEdit();
             this.tABELATableAdapter.Update(this.orcamentoDataSet.TABELA);
         }
@@ -121,12 +121,16 @@ namespace CyteTro.GarmeRel.Cadastros
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
-            DataRowView newRow = (DataRowView)this.tABELABindingSource.Current;
+            // Mono's AddNew leaves the position where it was: the new row is the last one, and its
+            // Sim/Não combos need a value before the position moves to it.
+            DataRowView newRow = (DataRowView)this.tABELABindingSource[this.tABELABindingSource.Count - 1];
             newRow.BeginEdit();
             // The key comes from the Firebird generator when the row is created, not on save. The
             // id label and the test button can then use it before the first save.
             newRow["ID_TABELA"] = FbHelper.GetGeneratorValue("GEN_TABELA");
+            newRow["CONVERTER_MOEDA"] = newRow["CONVERTER_PONTO"] = newRow["IGNORA_PRODUTO_ZERADO"] = (short)0;
             newRow.EndEdit();
+            this.tABELABindingSource.MoveLast();
         }
 
         #region Código gerado pelo Visual Studio
