@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Reflection;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using CyteTro.GarmeRel.Cadastros;
+using CyteTro.GarmeRel.Relatorios.Produtos;
 using Xunit;
 
 namespace CyteTro.GarmeRel.Tests
@@ -156,6 +160,40 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal(Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"), f.gridView1.RowCount);
                 Dialogos.Responder(() => f.btRemover.PerformClick(), DialogResult.Yes);
                 Assert.Equal(0, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"));
+            }
+        }
+
+        /// <summary>Runs acao and returns the tables and products of the report its preview shows.</summary>
+        static int[] Relatorio(Action acao)
+        {
+            int[] linhas = null;
+            NaJanela<PrintPreviewDialog>(acao, p =>
+            {
+                FieldInfo campo = typeof(PrintDocument).GetFields(BindingFlags.NonPublic | BindingFlags.Instance).First(c => c.FieldType == typeof(PrintPageEventHandler));
+                RelProdutosTabelaPreco rel = (RelProdutosTabelaPreco)((Delegate)campo.GetValue(p.Document)).Target;
+                linhas = new[] { rel.orcamentoDataSet1.TABELA.Count, rel.orcamentoDataSet1.TABELA_PRODUTO.Count };
+            });
+            return linhas;
+        }
+
+        [Fact]
+        public void RelatorioAvisaSemTabelaEMostraUmaOuTodas()
+        {
+            decimal id = NovaTabela("", ";", new object[] { null, null, null }, new object[] { null, null, null });
+            BancoFixture.Sql("INSERT INTO TABELA_PRODUTO (ID_TABELA_ITEM, ID_TABELA, ID_EXTERNO, NOME, VALOR_VENDA) VALUES (GEN_ID(GEN_TABELA_PRODUTO, 1), @p0, 'R', 'RELATORIO', 10)", id);
+            using (FrmProdutosTabelaPreco f = new FrmProdutosTabelaPreco())
+            {
+                f.Show();
+                CheckBox todas = Achar<CheckBox>(f, "chkTabela");
+                Button imprimir = Achar<Button>(f, "btPrint");
+                todas.Checked = false;
+                Assert.Equal(new[] { "Selecione uma tabela de preço antes de continuar." }, Dialogos.Responder(() => imprimir.PerformClick()));
+
+                Achar<DevExpress.XtraEditors.LookUpEdit>(f, "cboTabela").EditValue = id;
+                Assert.Equal(new[] { 1, 1 }, Relatorio(() => imprimir.PerformClick()));
+
+                todas.Checked = true;
+                Assert.Equal(new[] { Contar("SELECT COUNT(*) FROM TABELA"), Contar("SELECT COUNT(*) FROM TABELA_PRODUTO") }, Relatorio(() => imprimir.PerformClick()));
             }
         }
     }
