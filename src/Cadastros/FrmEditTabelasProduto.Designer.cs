@@ -133,7 +133,6 @@ namespace CyteTro.GarmeRel.Cadastros
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.Size = new System.Drawing.Size(660, 330);
             this.gridControl1.TabIndex = 4;
-            this.gridControl1.UseEmbeddedNavigator = true;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridView1});
             // 
@@ -163,7 +162,7 @@ namespace CyteTro.GarmeRel.Cadastros
             this.colNOME.FieldName = "NOME";
             this.colNOME.Name = "colNOME";
             this.colNOME.VisibleIndex = 1;
-            this.colNOME.Width = 260;
+            this.colNOME.Width = 230;
             // 
             // colVALOR_CUSTO
             // 

@@ -93,7 +93,7 @@ namespace CyteTro.GarmeRel.Cadastros
             this.colDescricao.FieldName = "Descricao";
             this.colDescricao.Name = "colDescricao";
             this.colDescricao.VisibleIndex = 1;
-            this.colDescricao.Width = 320;
+            this.colDescricao.Width = 290;
             // 
             // colValor
             // 
@@ -119,7 +119,7 @@ namespace CyteTro.GarmeRel.Cadastros
             this.chkAtualizar.Location = new System.Drawing.Point(12, 392);
             this.chkAtualizar.Name = "chkAtualizar";
             this.chkAtualizar.Properties.Caption = "&Modo de atualização (atualiza os produtos já existentes na tabela)";
-            this.chkAtualizar.Size = new System.Drawing.Size(380, 19);
+            this.chkAtualizar.Size = new System.Drawing.Size(520, 19);
             this.chkAtualizar.TabIndex = 3;
             // 
             // btImportar
