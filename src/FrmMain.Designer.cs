@@ -31,6 +31,9 @@ namespace CyteTro.GarmeRel
             this.arquivoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cadastrosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.permissoesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tabelasPrecoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.relatoriosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.relatorioTabelaPrecoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.testeImpressaoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sairToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
@@ -40,7 +43,8 @@ namespace CyteTro.GarmeRel
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.arquivoToolStripMenuItem,
-            this.cadastrosToolStripMenuItem});
+            this.cadastrosToolStripMenuItem,
+            this.relatoriosToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(1000, 24);
@@ -57,6 +61,7 @@ namespace CyteTro.GarmeRel
             // cadastrosToolStripMenuItem
             // 
             this.cadastrosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tabelasPrecoToolStripMenuItem,
             this.permissoesToolStripMenuItem});
             this.cadastrosToolStripMenuItem.Name = "cadastrosToolStripMenuItem";
             this.cadastrosToolStripMenuItem.Text = "&Cadastros";
@@ -66,6 +71,25 @@ namespace CyteTro.GarmeRel
             this.permissoesToolStripMenuItem.Name = "permissoesToolStripMenuItem";
             this.permissoesToolStripMenuItem.Text = "Permissões";
             this.permissoesToolStripMenuItem.Click += new System.EventHandler(this.permissoesToolStripMenuItem_Click);
+            // 
+            // tabelasPrecoToolStripMenuItem
+            // 
+            this.tabelasPrecoToolStripMenuItem.Name = "tabelasPrecoToolStripMenuItem";
+            this.tabelasPrecoToolStripMenuItem.Text = "Tabelas de preço";
+            this.tabelasPrecoToolStripMenuItem.Click += new System.EventHandler(this.tabelasPrecoToolStripMenuItem_Click);
+            // 
+            // relatoriosToolStripMenuItem
+            // 
+            this.relatoriosToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.relatorioTabelaPrecoToolStripMenuItem});
+            this.relatoriosToolStripMenuItem.Name = "relatoriosToolStripMenuItem";
+            this.relatoriosToolStripMenuItem.Text = "&Relatórios";
+            // 
+            // relatorioTabelaPrecoToolStripMenuItem
+            // 
+            this.relatorioTabelaPrecoToolStripMenuItem.Name = "relatorioTabelaPrecoToolStripMenuItem";
+            this.relatorioTabelaPrecoToolStripMenuItem.Text = "Relatório de tabela de preço";
+            this.relatorioTabelaPrecoToolStripMenuItem.Click += new System.EventHandler(this.relatorioTabelaPrecoToolStripMenuItem_Click);
             // 
             // testeImpressaoToolStripMenuItem
             // 
@@ -101,5 +125,8 @@ namespace CyteTro.GarmeRel
         private System.Windows.Forms.ToolStripMenuItem sairToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cadastrosToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem permissoesToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem tabelasPrecoToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem relatoriosToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem relatorioTabelaPrecoToolStripMenuItem;
     }
 }

@@ -20,7 +20,21 @@ namespace CyteTro.GarmeRel
 
         private void permissoesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Cadastros.FrmListPermissoes frm = new Cadastros.FrmListPermissoes();
+            AbrirTela(new Cadastros.FrmListPermissoes());
+        }
+
+        private void tabelasPrecoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AbrirTela(new Cadastros.FrmEditTabelas());
+        }
+
+        private void relatorioTabelaPrecoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AbrirTela(new Relatorios.Produtos.FrmProdutosTabelaPreco());
+        }
+
+        private void AbrirTela(Form frm)
+        {
             frm.MdiParent = this;
             frm.Show();
         }
