@@ -51,6 +51,8 @@ namespace DevExpress.XtraReports.UI
                 };
                 documento.PrintPage += Imprimir;
                 dialogo.Document = documento;
+                // The dialog's Tag is the report it shows.
+                dialogo.Tag = this;
                 dialogo.Text = PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.PreviewForm_Caption);
                 dialogo.ShowDialog();
             }
