@@ -980,6 +980,7 @@ namespace CyteTro.GarmeRel.Orcamentos
             this.cancelarOrçamentoToolStripMenuItem.Name = "cancelarOrçamentoToolStripMenuItem";
             this.cancelarOrçamentoToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
             this.cancelarOrçamentoToolStripMenuItem.Text = "&Cancelar orçamento";
+            this.cancelarOrçamentoToolStripMenuItem.Click += new System.EventHandler(this.cancelarOrçamentoToolStripMenuItem_Click);
             // 
             // imageList1
             // 
@@ -1140,7 +1141,7 @@ namespace CyteTro.GarmeRel.Orcamentos
             // 
             // cboCliente
             // 
-            this.cboCliente.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.oRCAMENTOBindingSource, "ID_OPERADOR", true));
+            this.cboCliente.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.oRCAMENTOBindingSource, "ID_CLIENTE", true));
             this.cboCliente.Location = new System.Drawing.Point(437, 285);
             this.cboCliente.Name = "cboCliente";
             this.cboCliente.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;

@@ -330,6 +330,8 @@ namespace CyteTro.GarmeRel.Orcamentos
                 ((DataRowView)oRCAMENTOBindingSource.Current)["VALOR_MARGEM"] = vlrTotal - vlrTotalCusto - vlrImposto;
                 ((DataRowView)oRCAMENTOBindingSource.Current)["VALOR_IMPOSTO_TOTAL"] = vlrImposto;
                 ((DataRowView)oRCAMENTOBindingSource.Current)["VALOR_ADICIONAL"] = (vlrTotal * vlrAdicional) / 100;
+                ((DataRowView)oRCAMENTOBindingSource.Current)["COMISSAO_OPERADOR"] = vlrMargem;
+                ((DataRowView)oRCAMENTOBindingSource.Current)["VALOR_COMISSAO_OPERADOR"] = (vlrTotal * vlrMargem) / 100;
                 // Committing the edit here pushes the computed fields to the bound labels and the
                 // DataSet before the caller saves.
                 oRCAMENTOBindingSource.EndEdit();
@@ -738,6 +740,16 @@ namespace CyteTro.GarmeRel.Orcamentos
             oRCAMENTO_FINANCIAMENTO_PARCTableAdapter.Update(orcamentoDataSet.ORCAMENTO_FINANCIAMENTO_PARC);
             
             CarregarOrcamento();
+        }
+
+        private void cancelarOrçamentoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // A finalized quote keeps its status; the save handler then refuses it.
+            if (!OrcamentoFinalizado())
+            {
+                ((DataRowView)oRCAMENTOBindingSource.Current)["STATUS_ORCAMENTO"] = "C";
+            }
+            oRCAMENTOBindingNavigatorSaveItem_Click(sender, e);
         }
 
         private void FinalizaOrcamento()
