@@ -476,6 +476,7 @@ namespace CyteTro.GarmeRel.Orcamentos
             // The id comes from the Firebird generator before the row exists, so the new quote's
             // key is known at once and children can refer to it.
             int idOrcamento = FbHelper.GetGeneratorValue("GEN_ORCAMENTO");
+            _idOrcamento = idOrcamento;
 
             oRCAMENTOBindingSource.AddNew();
             ((DataRowView)oRCAMENTOBindingSource.Current)["ID_ORCAMENTO"] = idOrcamento;

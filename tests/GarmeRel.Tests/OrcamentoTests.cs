@@ -106,6 +106,8 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal(10m, N(BancoFixture.Sql("SELECT PRODUTO_VALOR_TOTAL FROM ORCAMENTO_PRODUTO WHERE ID_ORCAMENTO = @p0 AND PRODUTO_NOME = 'Cesta parafuso'", id)));
                 Assert.Equal(6m, N(BancoFixture.Sql("SELECT PRODUTO_CUSTO_TOTAL FROM ORCAMENTO_PRODUTO WHERE ID_ORCAMENTO = @p0 AND ID_EXTERNO = 'XCesta porca'", id)));
                 Assert.Equal(18m, N(BancoFixture.Sql("SELECT VALOR_TOTAL FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", id)));
+                // The saved new quote is reloaded as itself.
+                Assert.StartsWith("Orçamento: " + id, frm.Text);
             }
         }
 
