@@ -29,6 +29,9 @@ namespace CyteTro.GarmeRel
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.arquivoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.orcamentoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.novoOrcamentoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.orcamentosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.cadastrosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.permissoesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabelasPrecoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -43,6 +46,7 @@ namespace CyteTro.GarmeRel
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.arquivoToolStripMenuItem,
+            this.orcamentoToolStripMenuItem,
             this.cadastrosToolStripMenuItem,
             this.relatoriosToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
@@ -57,6 +61,26 @@ namespace CyteTro.GarmeRel
             this.sairToolStripMenuItem});
             this.arquivoToolStripMenuItem.Name = "arquivoToolStripMenuItem";
             this.arquivoToolStripMenuItem.Text = "&Arquivo";
+            // 
+            // orcamentoToolStripMenuItem
+            // 
+            this.orcamentoToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.novoOrcamentoToolStripMenuItem,
+            this.orcamentosToolStripMenuItem});
+            this.orcamentoToolStripMenuItem.Name = "orcamentoToolStripMenuItem";
+            this.orcamentoToolStripMenuItem.Text = "&Orçamento";
+            // 
+            // novoOrcamentoToolStripMenuItem
+            // 
+            this.novoOrcamentoToolStripMenuItem.Name = "novoOrcamentoToolStripMenuItem";
+            this.novoOrcamentoToolStripMenuItem.Text = "Novo orçamento";
+            this.novoOrcamentoToolStripMenuItem.Click += new System.EventHandler(this.novoOrcamentoToolStripMenuItem_Click);
+            // 
+            // orcamentosToolStripMenuItem
+            // 
+            this.orcamentosToolStripMenuItem.Name = "orcamentosToolStripMenuItem";
+            this.orcamentosToolStripMenuItem.Text = "Orçamentos";
+            this.orcamentosToolStripMenuItem.Click += new System.EventHandler(this.orcamentosToolStripMenuItem_Click);
             // 
             // cadastrosToolStripMenuItem
             // 
@@ -123,6 +147,9 @@ namespace CyteTro.GarmeRel
         private System.Windows.Forms.ToolStripMenuItem arquivoToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem testeImpressaoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sairToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem orcamentoToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem novoOrcamentoToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem orcamentosToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cadastrosToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem permissoesToolStripMenuItem;
         internal System.Windows.Forms.ToolStripMenuItem tabelasPrecoToolStripMenuItem;

@@ -18,6 +18,16 @@ namespace CyteTro.GarmeRel
                 teste.ExibirPreview();
         }
 
+        private void novoOrcamentoToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AbrirTela(new Orcamentos.FrmOrcamento());
+        }
+
+        private void orcamentosToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            AbrirTela(new Orcamentos.FrmOrcamentoListagem());
+        }
+
         private void permissoesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             AbrirTela(new Cadastros.FrmListPermissoes());
