@@ -11,4 +11,6 @@ saida=$(pwd)/src/bin/Release/net48
 banco="$saida\\base\\GARMEREL.NET.FDB"
 [ -f "$banco" ] || bash db/criar-banco.sh "$banco"
 export MONO_IOMAP=all
+# The shop's numbers, dates and currency are Brazilian.
+export LANG=pt_BR.UTF-8
 exec mono "$saida/GarmeRel.exe"

@@ -29,9 +29,9 @@ namespace CyteTro.GarmeRel.Cadastros
 
         private void tABELABindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
-            // ValidateChildren (Validate does nothing under Mono) and EndEdit push the field still
-            // being edited into the DataTable. Without them Update would miss the last change.
-            this.ValidateChildren();
+            // Validate and EndEdit push the field still being edited into the DataTable. Without
+            // them Update would miss the last change.
+            this.Validate();
             this.tABELABindingSource.EndEdit();
             this.tABELATableAdapter.Update(this.orcamentoDataSet.TABELA);
         }

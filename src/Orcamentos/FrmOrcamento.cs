@@ -885,11 +885,11 @@ namespace CyteTro.GarmeRel.Orcamentos
         private void btClienteConfirma_Click(object sender, EventArgs e)
         {
 
-            // BindingSource.Find returns -1 when nothing is found. Only positions above 0 move the
-            // cursor.
+            // BindingSource.Find returns -1 when nothing is found; any position found moves the
+            // cursor, the first client's 0 included.
             int pos = bsClientes.Find("ID_CLIENTE", cboCliente.EditValue);
 
-            if (pos > 0)
+            if (pos >= 0)
             {
 
                 bsClientes.Position = pos;

@@ -27,6 +27,40 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            AcompanharVinculos(this);
+        }
+
+        // Mono's ContainerControl.Validate does nothing; the screens call it to push the field
+        // still being edited into its row.
+        public new bool Validate()
+        {
+            return ValidateChildren();
+        }
+
+        // Mono's bindings don't re-read a current row that code changed; each one is re-read when
+        // its BindingSource reports the current item changed, unless the user is typing in it.
+        private static void AcompanharVinculos(Control pai)
+        {
+            foreach (Control c in pai.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                {
+                    Binding vinculo = b;
+                    BindingSource lista = vinculo.DataSource as BindingSource;
+                    if (lista != null)
+                        lista.ListChanged += (s, e) =>
+                        {
+                            if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex == lista.Position && !c.Focused)
+                                vinculo.ReadValue();
+                        };
+                }
+                AcompanharVinculos(c);
+            }
+        }
     }
 
     public class PanelControl : Panel, ISupportInitialize

@@ -54,6 +54,8 @@ namespace DevExpress.XtraReports.UI
                 // The dialog's Tag is the report it shows.
                 dialogo.Tag = this;
                 dialogo.Text = PreviewLocalizer.Active.GetLocalizedString(PreviewStringId.PreviewForm_Caption);
+                dialogo.Size = new Size(850, 950);
+                dialogo.PrintPreviewControl.Zoom = 1;
                 dialogo.ShowDialog();
             }
         }

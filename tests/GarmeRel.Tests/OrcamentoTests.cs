@@ -284,6 +284,14 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal(2m, N(BancoFixture.Sql("SELECT ID_CLIENTE FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", id)));
                 Assert.Null(BancoFixture.Sql("SELECT ID_OPERADOR FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", id) as decimal?);
                 Assert.False(cliente.Visible);
+
+                // picking the first client after another one moves to it too, and the fields show it
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                cliente.EditValue = 1;
+                cliente.DataBindings[0].WriteValue();
+                Tela.Clicar(frm, "btClienteConfirma");
+                Assert.Equal("João da Silva", Tela.Atual(frm)["CLIENTE_NOME"]);
+                Assert.Equal("João da Silva", Tela.Campo<Control>(frm, "cLIENTE_NOMETextEdit").Text);
             }
         }
 
