@@ -9,11 +9,6 @@ namespace CyteTro.GarmeRel.Tests
     [Collection("Banco")]
     public class PermissoesTests
     {
-        static T Campo<T>(object form, string nome)
-        {
-            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         static void Clicar(Control controle)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { EventArgs.Empty });
@@ -32,10 +27,10 @@ namespace CyteTro.GarmeRel.Tests
             using (FrmListPermissoes frm = new FrmListPermissoes())
             {
                 frm.Show();
-                DataGridView grade = Campo<DataGridView>(frm, "dataGridView1");
-                ListBox operadores = Campo<ListBox>(frm, "lbOperadores");
+                DataGridView grade = Tela.Campo<DataGridView>(frm, "dataGridView1");
+                ListBox operadores = Tela.Campo<ListBox>(frm, "lbOperadores");
 
-                Clicar(Campo<Control>(frm, "btGravar"));
+                Clicar(Tela.Campo<Control>(frm, "btGravar"));
                 Assert.Equal(0, grade.Rows.Count);
 
                 operadores.SelectedValue = (decimal)id;
@@ -44,12 +39,12 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal("Orçamento - Administração", grade.Rows[0].Cells["NOME_PERMISSAO"].Value);
 
                 grade.Rows[0].Cells["Column1"].Value = "1";
-                Clicar(Campo<Control>(frm, "simpleButton2"));
+                Clicar(Tela.Campo<Control>(frm, "simpleButton2"));
                 Assert.False(permissoes.LerPermissao(Permissoes.TipoPermissao.tpAcesso, 14));
                 Assert.Equal((short)0, grade.Rows[0].Cells["Column1"].Value);
 
                 grade.Rows[0].Cells["Column1"].Value = "1";
-                Clicar(Campo<Control>(frm, "btGravar"));
+                Clicar(Tela.Campo<Control>(frm, "btGravar"));
             }
             Assert.True(permissoes.LerPermissao(Permissoes.TipoPermissao.tpAcesso, 14));
             Assert.False(permissoes.LerPermissao(Permissoes.TipoPermissao.tpLeitura, 14));
