@@ -6,11 +6,6 @@ namespace CyteTro.GarmeRel.Tests
     [Collection("Banco")]
     public class AppHelperTests
     {
-        static int Contar(string sql, params object[] valores)
-        {
-            return Convert.ToInt32(BancoFixture.Sql(sql, valores));
-        }
-
         [Fact]
         public void RemoverOrcamentoRemoveSoAquele()
         {
@@ -22,9 +17,9 @@ namespace CyteTro.GarmeRel.Tests
 
             AppHelper.RemoverOrcamento(a);
 
-            Assert.Equal(0, Contar("SELECT COUNT(*) FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", a));
-            Assert.Equal(0, Contar("SELECT COUNT(*) FROM ORCAMENTO_PRODUTO WHERE ID_ORCAMENTO = @p0", a));
-            Assert.Equal(1, Contar("SELECT COUNT(*) FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", b));
+            Assert.Equal(0, BancoFixture.Contar("SELECT COUNT(*) FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", a));
+            Assert.Equal(0, BancoFixture.Contar("SELECT COUNT(*) FROM ORCAMENTO_PRODUTO WHERE ID_ORCAMENTO = @p0", a));
+            Assert.Equal(1, BancoFixture.Contar("SELECT COUNT(*) FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", b));
         }
 
         [Fact]
@@ -38,11 +33,11 @@ namespace CyteTro.GarmeRel.Tests
             }
 
             AppHelper.RemoverProdutos(tabelas[0]);
-            Assert.Equal(0, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", tabelas[0]));
-            Assert.Equal(1, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", tabelas[1]));
+            Assert.Equal(0, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", tabelas[0]));
+            Assert.Equal(1, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", tabelas[1]));
 
             AppHelper.RemoverProdutos();
-            Assert.Equal(0, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"));
+            Assert.Equal(0, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"));
         }
     }
 }

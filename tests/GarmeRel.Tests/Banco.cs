@@ -44,6 +44,12 @@ namespace CyteTro.GarmeRel.Tests
                 return null;
             }
         }
+
+        /// <summary>Runs a COUNT query with parameters @p0, @p1...</summary>
+        public static int Contar(string sql, params object[] valores)
+        {
+            return Convert.ToInt32(Sql(sql, valores));
+        }
     }
 
     [CollectionDefinition("Banco")]

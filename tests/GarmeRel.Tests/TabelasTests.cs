@@ -42,11 +42,6 @@ namespace CyteTro.GarmeRel.Tests
             });
         }
 
-        static int Contar(string sql, params object[] valores)
-        {
-            return Convert.ToInt32(BancoFixture.Sql(sql, valores));
-        }
-
         /// <summary>A price table saved with the given source and settings, as FrmEditTabelas saves it.</summary>
         static decimal NovaTabela(string conteudo, string delimitador, object[] tamanhos, object[] campos)
         {
@@ -110,7 +105,7 @@ namespace CyteTro.GarmeRel.Tests
                     Dialogos.Responder(() => t.btImportar.PerformClick(), DialogResult.Yes);
                 });
             }
-            Assert.Equal(2, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", id));
+            Assert.Equal(2, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", id));
             Assert.Equal(50m, Convert.ToDecimal(BancoFixture.Sql("SELECT VALOR_VENDA FROM TABELA_PRODUTO WHERE ID_TABELA = @p0 AND ID_EXTERNO = 'A1'", id)));
         }
 
@@ -147,19 +142,19 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal(2, f.gridView1.RowCount);
                 f.gridView1.SetRowCellValue(0, "NOME", "ALTERADO");
                 f.btGravar.PerformClick();
-                Assert.Equal(1, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0 AND NOME = 'ALTERADO'", a));
+                Assert.Equal(1, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0 AND NOME = 'ALTERADO'", a));
 
                 Dialogos.Responder(() => f.btRemover.PerformClick(), DialogResult.No);
-                Assert.Equal(2, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", a));
+                Assert.Equal(2, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", a));
                 Dialogos.Responder(() => f.btRemover.PerformClick(), DialogResult.Yes);
-                Assert.Equal(0, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", a));
+                Assert.Equal(0, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", a));
                 Assert.Equal(0, f.gridView1.RowCount);
-                Assert.Equal(1, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", b));
+                Assert.Equal(1, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", b));
 
                 f.chkTodas.Checked = true;
-                Assert.Equal(Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"), f.gridView1.RowCount);
+                Assert.Equal(BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"), f.gridView1.RowCount);
                 Dialogos.Responder(() => f.btRemover.PerformClick(), DialogResult.Yes);
-                Assert.Equal(0, Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"));
+                Assert.Equal(0, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"));
             }
         }
 
@@ -193,7 +188,7 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal(new[] { 1, 1 }, Relatorio(() => imprimir.PerformClick()));
 
                 todas.Checked = true;
-                Assert.Equal(new[] { Contar("SELECT COUNT(*) FROM TABELA"), Contar("SELECT COUNT(*) FROM TABELA_PRODUTO") }, Relatorio(() => imprimir.PerformClick()));
+                Assert.Equal(new[] { BancoFixture.Contar("SELECT COUNT(*) FROM TABELA"), BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO") }, Relatorio(() => imprimir.PerformClick()));
             }
         }
     }
