@@ -12,8 +12,9 @@ if ! command -v cupsd >/dev/null || [ ! -f /usr/share/ppd/cups-pdf/CUPS-PDF_opt.
     apt-get update -q
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q cups printer-driver-cups-pdf
 fi
-lpstat -r >/dev/null 2>&1 || /etc/init.d/cups start
-for i in $(seq 1 15); do lpstat -r >/dev/null 2>&1 && break; sleep 1; done
+# lpstat -r answers 0 either way: its text tells whether the scheduler runs
+lpstat -r 2>/dev/null | grep -q "is running" || /etc/init.d/cups start
+for i in $(seq 1 15); do lpstat -r 2>/dev/null | grep -q "is running" && break; sleep 1; done
 if ! lpstat -d 2>/dev/null | grep -q "destination: PDF"; then
     lpadmin -p PDF -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd -E 2>/dev/null
     lpadmin -d PDF
