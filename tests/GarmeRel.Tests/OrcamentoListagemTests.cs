@@ -23,6 +23,16 @@ namespace CyteTro.GarmeRel.Tests
             return Tela.Campo<ListView>(frm, "lvOrcamentos").Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t).ToArray();
         }
 
+        static ListView SelecionarPorCliente(FrmOrcamentoListagem frm, string nome)
+        {
+            Tela.Campo<CheckBox>(frm, "chkCliente").Checked = false;
+            Tela.Campo<Control>(frm, "txtCliente").Text = nome;
+            Listados(frm);
+            ListView lista = Tela.Campo<ListView>(frm, "lvOrcamentos");
+            lista.Items[0].Selected = true;
+            return lista;
+        }
+
         [Fact]
         public void FiltraPorClienteOperadorStatusEPeriodo()
         {
@@ -62,10 +72,7 @@ namespace CyteTro.GarmeRel.Tests
             using (FrmOrcamentoListagem frm = new FrmOrcamentoListagem())
             {
                 frm.Show();
-                Tela.Campo<CheckBox>(frm, "chkCliente").Checked = false;
-                Tela.Campo<Control>(frm, "txtCliente").Text = nome;
-                Listados(frm);
-                Tela.Campo<ListView>(frm, "lvOrcamentos").Items[0].Selected = true;
+                SelecionarPorCliente(frm, nome);
 
                 Dialogos.Responder(() => Tela.Clicar(frm, "removerOrçamentoToolStripMenuItem"), DialogResult.No);
                 Assert.Single(Listados(frm));
@@ -84,10 +91,7 @@ namespace CyteTro.GarmeRel.Tests
             using (FrmOrcamentoListagem frm = new FrmOrcamentoListagem())
             {
                 frm.Show();
-                Tela.Campo<CheckBox>(frm, "chkCliente").Checked = false;
-                Tela.Campo<Control>(frm, "txtCliente").Text = nome;
-                Listados(frm);
-                Tela.Campo<ListView>(frm, "lvOrcamentos").Items[0].Selected = true;
+                SelecionarPorCliente(frm, nome);
                 Relatorios.Orcamentos.RelOrcamento relatorio = null;
                 string titulo = null;
                 Dialogos.Tratar(() => Tela.Clicar(frm, "btPrint"), f =>
@@ -113,11 +117,7 @@ namespace CyteTro.GarmeRel.Tests
             using (FrmOrcamentoListagem frm = new FrmOrcamentoListagem())
             {
                 frm.Show();
-                Tela.Campo<CheckBox>(frm, "chkCliente").Checked = false;
-                Tela.Campo<Control>(frm, "txtCliente").Text = nome;
-                Listados(frm);
-                ListView lista = Tela.Campo<ListView>(frm, "lvOrcamentos");
-                lista.Items[0].Selected = true;
+                ListView lista = SelecionarPorCliente(frm, nome);
                 typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lista, new object[] { EventArgs.Empty });
                 FrmOrcamento aberto = Application.OpenForms.OfType<FrmOrcamento>().Single(f => f.IdOrcamento == id);
                 Assert.Equal(nome, Tela.Atual(aberto)["CLIENTE_NOME"]);
