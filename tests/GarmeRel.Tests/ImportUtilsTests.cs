@@ -16,7 +16,8 @@ namespace CyteTro.GarmeRel.Tests
         static string Arquivo(string conteudo)
         {
             string path = Path.GetTempFileName();
-            File.WriteAllText(path, conteudo, Encoding.Default);
+            // suppliers' files are UTF-8
+            File.WriteAllText(path, conteudo);
             return path;
         }
 
@@ -25,11 +26,12 @@ namespace CyteTro.GarmeRel.Tests
         [Fact]
         public void DelimitadoNasDuasPontuacoesComLinhaMalformadaIgnorada()
         {
-            string f = Arquivo("A1;Produto um.;1.234,56\nA2;Produto dois;7,5\nlinha sem campos\n");
+            string f = Arquivo("A1;Produto um.;1.234,56\nA2;Calça jeans;7,5\nlinha sem campos\n");
             ImportUtils.ImportarArquivo(f, new[] { ";" }, false, false, true, 0, 1, 2);
             Assert.Equal(2, ImportUtils.Tabela.Rows.Count);
             Assert.Equal("Produto um", ImportUtils.Tabela.Rows[0]["Descricao"]);
             Assert.Equal(1234.56m, Valor(0));
+            Assert.Equal("Calça jeans", ImportUtils.Tabela.Rows[1]["Descricao"]);
             Assert.Equal(7.5m, Valor(1));
 
             f = Arquivo("A1|Produto um|1,234.56\n");
