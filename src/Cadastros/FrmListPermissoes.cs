@@ -14,7 +14,21 @@ namespace CyteTro.GarmeRel.Cadastros
 
             operadorTableAdapter1.Connection.ConnectionString = Properties.Settings.Default.StringConexao;
 			sYS_PERMISSOES_USUARIOSTableAdapter.Connection.ConnectionString = Properties.Settings.Default.StringConexao;
+			dataGridView1.CellPainting += dataGridView1_CellPainting;
         }
+
+		// Mono's check box cell draws and toggles its value only when it is a bool: the stored short 1 / 0
+		// is handed to it as its editing value
+		private void dataGridView1_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+		{
+			DataGridViewCheckBoxCell celula = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : dataGridView1[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+
+			if (celula != null && e.Value is short && !celula.EditingCellValueChanged)
+			{
+				celula.EditingCellFormattedValue = (short)e.Value == 1;
+				celula.EditingCellValueChanged = true;
+			}
+		}
 
 		private void FrmListPermissoes_Load(object sender, EventArgs e)
 		{

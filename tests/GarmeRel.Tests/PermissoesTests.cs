@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using CyteTro.GarmeRel.Cadastros;
@@ -12,6 +13,49 @@ namespace CyteTro.GarmeRel.Tests
         static void Clicar(Control controle)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Paints the grid as the screen does and counts the dark pixels in the first row's cell of the column.</summary>
+        static int Escuros(DataGridView grade, string coluna)
+        {
+            using (Bitmap imagem = new Bitmap(grade.Width, grade.Height))
+            using (Graphics g = Graphics.FromImage(imagem))
+            {
+                typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new PaintEventArgs(g, grade.ClientRectangle) });
+                Rectangle r = grade.GetCellDisplayRectangle(grade.Columns[coluna].Index, 0, false);
+                int n = 0;
+                for (int x = r.Left + 2; x < r.Right - 2; x++)
+                    for (int y = r.Top + 2; y < r.Bottom - 2; y++)
+                        if (imagem.GetPixel(x, y).GetBrightness() < 0.3f)
+                            n++;
+                return n;
+            }
+        }
+
+        [Fact]
+        public void PermissaoGravadaApareceMarcadaEDesmarcarGravaZero()
+        {
+            int id = FbHelper.GetGeneratorValue(FbHelper.GEN_OPERADOR);
+            BancoFixture.Sql("INSERT INTO OPERADOR (ID_OPERADOR, NOME, NOME_USUARIO, SENHA, ADMINISTRADOR) VALUES (@p0, 'Operador marcas', @p1, 'x', 0)", id, "marcas" + id);
+            BancoFixture.Sql("INSERT INTO SYS_PERMISSOES_USUARIOS (SYS_ID_PERMISSAO_USUARIO, SYS_ID_PERMISSAO, ID_OPERADOR, ACESSO, ALTERACAO) VALUES (@p0, 14, @p1, 1, 0)", 3000 + id, id);
+
+            using (FrmListPermissoes frm = new FrmListPermissoes())
+            {
+                frm.Show();
+                DataGridView grade = Tela.Campo<DataGridView>(frm, "dataGridView1");
+                Tela.Campo<ListBox>(frm, "lbOperadores").SelectedValue = (decimal)id;
+                Clicar(Tela.Campo<ListBox>(frm, "lbOperadores"));
+                Assert.True(Escuros(grade, "Column1") > Escuros(grade, "ALTERACAO"));
+
+                // the space bar on the cell, then leaving the grid for "Gravar alterações"
+                grade.CurrentCell = grade.Rows[0].Cells["Column1"];
+                typeof(DataGridView).GetMethod("ProcessSpaceKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { Keys.Space });
+                grade.EndEdit();
+                Clicar(Tela.Campo<Control>(frm, "btGravar"));
+                Clicar(Tela.Campo<Control>(frm, "simpleButton2"));
+                Assert.Equal(Escuros(grade, "ALTERACAO"), Escuros(grade, "Column1"));
+            }
+            Assert.Equal(0, Convert.ToInt32(BancoFixture.Sql("SELECT ACESSO FROM SYS_PERMISSOES_USUARIOS WHERE ID_OPERADOR = @p0", id)));
         }
 
         [Fact]
