@@ -607,7 +607,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>
     /// The grid's rows and columns. With Columns defined, only those with VisibleIndex >= 0 show,
     /// in VisibleIndex order; without, the DataGridView makes a column per field. The focused row
-    /// is the selected one.
+    /// is the selected one: the row picked by its header, else the current cell's.
     /// </summary>
     public class GridView : BaseView
     {
@@ -648,11 +648,17 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int FocusedRowHandle
         {
-            get { return _grid == null || _grid.CurrentCell == null ? -1 : _grid.CurrentCell.RowIndex; }
+            get
+            {
+                if (_grid != null && _grid.SelectedRows.Count > 0)
+                    return _grid.SelectedRows[0].Index;
+                return _grid == null || _grid.CurrentCell == null ? -1 : _grid.CurrentCell.RowIndex;
+            }
             set
             {
                 if (_grid == null || value < 0 || value >= _grid.Rows.Count)
                     return;
+                _grid.ClearSelection();
                 DataGridViewCell cell = _grid.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
                 if (cell != null)
                     _grid.CurrentCell = cell;

@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CyteTro.GarmeRel.Orcamentos;
+using DevExpress.XtraReports.UI;
 using Xunit;
 
 namespace CyteTro.GarmeRel.Tests
@@ -252,15 +254,21 @@ namespace CyteTro.GarmeRel.Tests
                 decimal id = N(Tela.Atual(frm)["ID_ORCAMENTO"]);
                 Tela.Clicar(frm, "toolStripButton2");
                 Tela.Aba(frm, "xtraTabPage3");
-                Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cboFinanciamento").EditValue = 3;
-                Tela.Clicar(frm, "btAddPagamento");
+                foreach (int plano in new[] { 3, 1 })
+                {
+                    Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cboFinanciamento").EditValue = plano;
+                    Tela.Clicar(frm, "btAddPagamento");
+                }
                 Tela.Clicar(frm, "oRCAMENTOBindingNavigatorSaveItem");
-                Assert.Equal(1, N(BancoFixture.Sql("SELECT COUNT(*) FROM ORCAMENTO_FINANCIAMENTO WHERE ID_ORCAMENTO = @p0", id)));
+                Assert.Equal(2, N(BancoFixture.Sql("SELECT COUNT(*) FROM ORCAMENTO_FINANCIAMENTO WHERE ID_ORCAMENTO = @p0", id)));
 
-                Tela.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "gridView2").FocusedRowHandle = 0;
+                // a click on the first plan's row header selects the row and leaves the current cell on the second
+                DataGridView grade = Tela.Campo<DevExpress.XtraGrid.GridControl>(frm, "gridControl2").Controls.OfType<DataGridView>().Single();
+                grade.CurrentCell = grade.Rows[1].Cells[0];
+                grade.Rows[0].Selected = true;
                 Tela.Clicar(frm, "btDeletePagamento");
                 Tela.Clicar(frm, "oRCAMENTOBindingNavigatorSaveItem");
-                Assert.Equal(0, N(BancoFixture.Sql("SELECT COUNT(*) FROM ORCAMENTO_FINANCIAMENTO WHERE ID_ORCAMENTO = @p0", id)));
+                Assert.Equal(1, N(BancoFixture.Sql("SELECT ID_FINANCIAMENTO FROM ORCAMENTO_FINANCIAMENTO WHERE ID_ORCAMENTO = @p0", id)));
             }
         }
 
@@ -335,6 +343,7 @@ namespace CyteTro.GarmeRel.Tests
             {
                 Program.Administrador = false;
                 Program.IdUsuario = operador;
+                Program.Permissao = new Permissoes();
                 using (FrmOrcamento frm = Tela.Novo(0))
                 {
                     DevExpress.XtraTab.XtraTabControl abas = Tela.Campo<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1");
@@ -353,6 +362,20 @@ namespace CyteTro.GarmeRel.Tests
             }
         }
 
+        /// <summary>The texts the report's bands print, in order (a bound label with its table's first row).</summary>
+        static void Impresso(BandCollection bandas, object fonte, List<string> textos)
+        {
+            MethodInfo texto = typeof(XRControl).GetMethod("TextoAtual", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (Band b in bandas)
+            {
+                foreach (XRControl c in b.Controls)
+                    textos.Add((string)texto.Invoke(c, new object[] { null, fonte }));
+                DetailReportBand d = b as DetailReportBand;
+                if (d != null)
+                    Impresso(d.Bands, d.DataSource ?? fonte, textos);
+            }
+        }
+
         [Fact]
         public void ImprimirMostraOOrcamento()
         {
@@ -360,6 +383,9 @@ namespace CyteTro.GarmeRel.Tests
             using (FrmOrcamento frm = Tela.Novo(tabela, "Imprime item", 1))
             {
                 decimal id = N(Tela.Atual(frm)["ID_ORCAMENTO"]);
+                Tela.Aba(frm, "xtraTabPage2");
+                Tela.Digitar(frm, "textEdit6", "5");
+                Tela.Digitar(frm, "textEdit7", "10");
                 Tela.Clicar(frm, "oRCAMENTOBindingNavigatorSaveItem");
                 Relatorios.Orcamentos.RelOrcamento relatorio = null;
                 Dialogos.Tratar(() => Tela.Clicar(frm, "toolPrint"), f =>
@@ -373,6 +399,10 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal(id, relatorio.orcamentoDataSet1.ORCAMENTO[0].ID_ORCAMENTO);
                 Assert.Equal("Imprime item", relatorio.orcamentoDataSet1.ORCAMENTO_PRODUTO[0].PRODUTO_NOME);
                 Assert.Equal("Loja Exemplo", relatorio.orcamentoDataSet1.EMPRESA[0].NOME);
+                List<string> textos = new List<string>();
+                Impresso(relatorio.Bands, relatorio.DataSource, textos);
+                Assert.Equal(5m.ToString("#,##0.00"), textos[textos.IndexOf("Acréscimo %:") + 1]);
+                Assert.Equal(10m.ToString("#,##0.00"), textos[textos.IndexOf("Desconto %:") + 1]);
             }
         }
     }

@@ -77,6 +77,10 @@ namespace CyteTro.GarmeRel.Relatorios.Orcamentos
             this.lblValorAcrescimo = new DevExpress.XtraReports.UI.XRLabel();
             this.lblValorDescontoTitulo = new DevExpress.XtraReports.UI.XRLabel();
             this.lblValorDesconto = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblPercentualAcrescimoTitulo = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblPercentualAcrescimo = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblPercentualDescontoTitulo = new DevExpress.XtraReports.UI.XRLabel();
+            this.lblPercentualDesconto = new DevExpress.XtraReports.UI.XRLabel();
             this.lblValorTotalTitulo = new DevExpress.XtraReports.UI.XRLabel();
             this.lblValorTotal = new DevExpress.XtraReports.UI.XRLabel();
             this.lblPagamentoTitulo = new DevExpress.XtraReports.UI.XRLabel();
@@ -395,6 +399,10 @@ namespace CyteTro.GarmeRel.Relatorios.Orcamentos
             this.lblValorAcrescimo,
             this.lblValorDescontoTitulo,
             this.lblValorDesconto,
+            this.lblPercentualAcrescimoTitulo,
+            this.lblPercentualAcrescimo,
+            this.lblPercentualDescontoTitulo,
+            this.lblPercentualDesconto,
             this.lblValorTotalTitulo,
             this.lblValorTotal});
             this.ProdutosFooter.Height = 90;
@@ -441,6 +449,34 @@ namespace CyteTro.GarmeRel.Relatorios.Orcamentos
             this.lblValorDesconto.Location = new System.Drawing.Point(565, 46);
             this.lblValorDesconto.Name = "lblValorDesconto";
             this.lblValorDesconto.Size = new System.Drawing.Size(105, 18);
+            // 
+            // lblPercentualAcrescimoTitulo
+            // 
+            this.lblPercentualAcrescimoTitulo.Location = new System.Drawing.Point(230, 28);
+            this.lblPercentualAcrescimoTitulo.Name = "lblPercentualAcrescimoTitulo";
+            this.lblPercentualAcrescimoTitulo.Size = new System.Drawing.Size(120, 18);
+            this.lblPercentualAcrescimoTitulo.Text = "Acréscimo %:";
+            // 
+            // lblPercentualAcrescimo
+            // 
+            this.lblPercentualAcrescimo.DataBindings.Add("Text", null, "ORCAMENTO.PERCENTUAL_ACRESCIMO", "{0:#,##0.00}");
+            this.lblPercentualAcrescimo.Location = new System.Drawing.Point(355, 28);
+            this.lblPercentualAcrescimo.Name = "lblPercentualAcrescimo";
+            this.lblPercentualAcrescimo.Size = new System.Drawing.Size(80, 18);
+            // 
+            // lblPercentualDescontoTitulo
+            // 
+            this.lblPercentualDescontoTitulo.Location = new System.Drawing.Point(230, 46);
+            this.lblPercentualDescontoTitulo.Name = "lblPercentualDescontoTitulo";
+            this.lblPercentualDescontoTitulo.Size = new System.Drawing.Size(120, 18);
+            this.lblPercentualDescontoTitulo.Text = "Desconto %:";
+            // 
+            // lblPercentualDesconto
+            // 
+            this.lblPercentualDesconto.DataBindings.Add("Text", null, "ORCAMENTO.PERCENTUAL_DESCONTO", "{0:#,##0.00}");
+            this.lblPercentualDesconto.Location = new System.Drawing.Point(355, 46);
+            this.lblPercentualDesconto.Name = "lblPercentualDesconto";
+            this.lblPercentualDesconto.Size = new System.Drawing.Size(80, 18);
             // 
             // lblValorTotalTitulo
             // 
@@ -684,6 +720,10 @@ namespace CyteTro.GarmeRel.Relatorios.Orcamentos
         private DevExpress.XtraReports.UI.XRLabel lblValorAcrescimo;
         private DevExpress.XtraReports.UI.XRLabel lblValorDescontoTitulo;
         private DevExpress.XtraReports.UI.XRLabel lblValorDesconto;
+        private DevExpress.XtraReports.UI.XRLabel lblPercentualAcrescimoTitulo;
+        private DevExpress.XtraReports.UI.XRLabel lblPercentualAcrescimo;
+        private DevExpress.XtraReports.UI.XRLabel lblPercentualDescontoTitulo;
+        private DevExpress.XtraReports.UI.XRLabel lblPercentualDesconto;
         private DevExpress.XtraReports.UI.XRLabel lblValorTotalTitulo;
         private DevExpress.XtraReports.UI.XRLabel lblValorTotal;
         private DevExpress.XtraReports.UI.XRLabel lblPagamentoTitulo;
