@@ -15,6 +15,15 @@ namespace CyteTro.GarmeRel.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controle, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>A plain operator whose permission 14 holds the given ACESSO (ALTERACAO 0); returns its id.</summary>
+        static int Operador(string nome, int acesso)
+        {
+            int id = FbHelper.GetGeneratorValue(FbHelper.GEN_OPERADOR);
+            BancoFixture.Sql("INSERT INTO OPERADOR (ID_OPERADOR, NOME, NOME_USUARIO, SENHA, ADMINISTRADOR) VALUES (@p0, @p1, @p2, 'x', 0)", id, "Operador " + nome, nome + id);
+            BancoFixture.Sql("INSERT INTO SYS_PERMISSOES_USUARIOS (SYS_ID_PERMISSAO_USUARIO, SYS_ID_PERMISSAO, ID_OPERADOR, ACESSO, ALTERACAO) VALUES (@p0, 14, @p1, @p2, 0)", 3000 + id, id, acesso);
+            return id;
+        }
+
         /// <summary>Paints the grid as the screen does and counts the dark pixels in the first row's cell of the column.</summary>
         static int Escuros(DataGridView grade, string coluna)
         {
@@ -35,16 +44,15 @@ namespace CyteTro.GarmeRel.Tests
         [Fact]
         public void PermissaoGravadaApareceMarcadaEDesmarcarGravaZero()
         {
-            int id = FbHelper.GetGeneratorValue(FbHelper.GEN_OPERADOR);
-            BancoFixture.Sql("INSERT INTO OPERADOR (ID_OPERADOR, NOME, NOME_USUARIO, SENHA, ADMINISTRADOR) VALUES (@p0, 'Operador marcas', @p1, 'x', 0)", id, "marcas" + id);
-            BancoFixture.Sql("INSERT INTO SYS_PERMISSOES_USUARIOS (SYS_ID_PERMISSAO_USUARIO, SYS_ID_PERMISSAO, ID_OPERADOR, ACESSO, ALTERACAO) VALUES (@p0, 14, @p1, 1, 0)", 3000 + id, id);
+            int id = Operador("marcas", 1);
 
             using (FrmListPermissoes frm = new FrmListPermissoes())
             {
                 frm.Show();
                 DataGridView grade = Tela.Campo<DataGridView>(frm, "dataGridView1");
-                Tela.Campo<ListBox>(frm, "lbOperadores").SelectedValue = (decimal)id;
-                Clicar(Tela.Campo<ListBox>(frm, "lbOperadores"));
+                ListBox operadores = Tela.Campo<ListBox>(frm, "lbOperadores");
+                operadores.SelectedValue = (decimal)id;
+                Clicar(operadores);
                 Assert.True(Escuros(grade, "Column1") > Escuros(grade, "ALTERACAO"));
 
                 // the space bar on the cell, then leaving the grid for "Gravar alterações"
@@ -61,9 +69,7 @@ namespace CyteTro.GarmeRel.Tests
         [Fact]
         public void ConcederAcessoAoOperadorEGravar()
         {
-            int id = FbHelper.GetGeneratorValue(FbHelper.GEN_OPERADOR);
-            BancoFixture.Sql("INSERT INTO OPERADOR (ID_OPERADOR, NOME, NOME_USUARIO, SENHA, ADMINISTRADOR) VALUES (@p0, 'Operador tela', @p1, 'x', 0)", id, "tela" + id);
-            BancoFixture.Sql("INSERT INTO SYS_PERMISSOES_USUARIOS (SYS_ID_PERMISSAO_USUARIO, SYS_ID_PERMISSAO, ID_OPERADOR, ACESSO, ALTERACAO) VALUES (@p0, 14, @p1, 0, 0)", 3000 + id, id);
+            int id = Operador("tela", 0);
             Program.Administrador = false;
             Program.IdUsuario = id;
             Permissoes permissoes = new Permissoes();
