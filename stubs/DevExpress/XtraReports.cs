@@ -384,6 +384,9 @@ namespace DevExpress.XtraReports.UI
     /// </summary>
     public abstract class XRControl : Component
     {
+        // One default font for every control: a font per label left dozens for the finalizer each print.
+        private static readonly Font FontePadrao = new Font("Arial", 9F);
+
         protected XRControl()
         {
             DataBindings = new XRBindingCollection();
@@ -397,7 +400,7 @@ namespace DevExpress.XtraReports.UI
 
         public Size Size { get; set; } = new Size(100, 25);
 
-        public Font Font { get; set; } = new Font("Arial", 9F);
+        public Font Font { get; set; } = FontePadrao;
 
         public XRBindingCollection DataBindings { get; private set; }
 
