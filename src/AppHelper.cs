@@ -91,7 +91,11 @@ namespace CyteTro.GarmeRel
                     }
                     catch
                     {
-                        tr.Rollback();
+                        if (tr != null)
+                        {
+                            tr.Rollback();
+                        }
+                        throw;
                     }
                     finally
                     {
@@ -134,7 +138,11 @@ namespace CyteTro.GarmeRel
                     }
                     catch
                     {
-                        tr.Rollback();
+                        if (tr != null)
+                        {
+                            tr.Rollback();
+                        }
+                        throw;
                     }
                     finally
                     {

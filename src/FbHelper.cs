@@ -139,16 +139,15 @@ namespace CyteTro.GarmeRel
                         // generators can hold larger values.
                         valorGenerator = reader.GetInt32(reader.GetOrdinal("VALOR"));
                     }
-                    // The commit runs while the reader is still open, and the reader is never
-                    // disposed explicitly.
+                    // The reader is closed before the commit.
+                    reader.Close();
                     tr.Commit();
                 }
                 catch
                 {
-                    // Any failure is swallowed and the method returns 0, or the value already read
-                    // if the failure came after Read. Callers cannot tell a failure apart from a
-                    // real result without checking for 0.
+                    // A failure is rolled back and passed on to the caller.
                     tr.Rollback();
+                    throw;
                 }
                 finally
                 {
@@ -194,9 +193,10 @@ namespace CyteTro.GarmeRel
                 }
                 catch
                 {
-                    // Errors are rolled back and swallowed, so the caller never learns whether the
-                    // reset took effect.
+                    // Errors are rolled back and passed on, so the caller learns that the reset
+                    // did not take effect.
                     tr.Rollback();
+                    throw;
                 }
                 finally
                 {

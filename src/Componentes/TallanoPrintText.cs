@@ -73,6 +73,7 @@ namespace CyteTro.GarmeRel.Componentes
                     System.Drawing.Brushes.Black, 10.0f, (20.0f * j), System.Drawing.StringFormat.GenericDefault);
 
             }
+            printFont.Dispose();
 
         }
 

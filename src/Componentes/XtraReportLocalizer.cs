@@ -143,9 +143,8 @@ namespace CyteTro.GarmeRel.Componentes
                 case PreviewStringId.PreviewForm_Caption: return "Visualizar impressão";
                 case PreviewStringId.SaveDlg_Title : return "Salvar";
             }
-            // Any identifier not listed above gets an empty string instead of the base class's
-            // default text. That label shows blank in the preview until a case is added for it.
-            return "";
+            // Any identifier not listed above keeps the base class's default text.
+            return base.GetLocalizedString(id);
         }
     }
 }

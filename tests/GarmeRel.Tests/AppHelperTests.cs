@@ -39,5 +39,31 @@ namespace CyteTro.GarmeRel.Tests
             AppHelper.RemoverProdutos();
             Assert.Equal(0, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO"));
         }
+
+        [Fact]
+        public void RemocaoQueFalhaAvisaENaoApaga()
+        {
+            int orcamento = FbHelper.GetGeneratorValue(FbHelper.GEN_ORCAMENTO);
+            int tabela = FbHelper.GetGeneratorValue(FbHelper.GEN_TABELA);
+            int produto = FbHelper.GetGeneratorValue(FbHelper.GEN_TABELA_PRODUTO);
+            BancoFixture.Sql("INSERT INTO ORCAMENTO (ID_ORCAMENTO, CLIENTE_NOME) VALUES (@p0, 'A')", orcamento);
+            BancoFixture.Sql("INSERT INTO TABELA (ID_TABELA, NOME) VALUES (@p0, 'T')", tabela);
+            BancoFixture.Sql("INSERT INTO TABELA_PRODUTO (ID_TABELA_ITEM, ID_TABELA, NOME) VALUES (@p0, @p1, 'P')", produto, tabela);
+            // rows of another table still refer to both, so the deletes break a constraint
+            BancoFixture.Sql("CREATE TABLE TESTE_REFERENCIA (ID_ORCAMENTO NUMERIC(18,0) REFERENCES ORCAMENTO (ID_ORCAMENTO), ID_TABELA_ITEM NUMERIC(18,0) REFERENCES TABELA_PRODUTO (ID_TABELA_ITEM))");
+            try
+            {
+                BancoFixture.Sql("INSERT INTO TESTE_REFERENCIA VALUES (@p0, @p1)", orcamento, produto);
+
+                Assert.ThrowsAny<Exception>(() => AppHelper.RemoverOrcamento(orcamento));
+                Assert.ThrowsAny<Exception>(() => AppHelper.RemoverProdutos(tabela));
+                Assert.Equal(1, BancoFixture.Contar("SELECT COUNT(*) FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", orcamento));
+                Assert.Equal(1, BancoFixture.Contar("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", tabela));
+            }
+            finally
+            {
+                BancoFixture.Sql("DROP TABLE TESTE_REFERENCIA");
+            }
+        }
     }
 }
