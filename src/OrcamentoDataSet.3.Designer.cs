@@ -14,8 +14,11 @@ namespace CyteTro.GarmeRel {
                 ORCAMENTO_FINANCIAMENTO_PARCRow rowORCAMENTO_FINANCIAMENTO_PARCRow = ((ORCAMENTO_FINANCIAMENTO_PARCRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null,
-                        parentORCAMENTO_FINANCIAMENTORowByORCAMENTO_FINANCIAMENTO_ORCAMENTO_FINANCIAMENTO_PARC[0],
+                        null,
                         VALOR_PARCELA};
+                if ((parentORCAMENTO_FINANCIAMENTORowByORCAMENTO_FINANCIAMENTO_ORCAMENTO_FINANCIAMENTO_PARC != null)) {
+                    columnValuesArray[1] = parentORCAMENTO_FINANCIAMENTORowByORCAMENTO_FINANCIAMENTO_ORCAMENTO_FINANCIAMENTO_PARC[0];
+                }
                 rowORCAMENTO_FINANCIAMENTO_PARCRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowORCAMENTO_FINANCIAMENTO_PARCRow);
                 return rowORCAMENTO_FINANCIAMENTO_PARCRow;

@@ -343,6 +343,11 @@ namespace CyteTro.GarmeRel.Orcamentos
 
         private void oRCAMENTOBindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
+            // With no quote added yet there is nothing to save.
+            if (oRCAMENTOBindingSource.Current == null)
+            {
+                return;
+            }
             //preenche o valor total. 
             if (OrcamentoFinalizado())
             {
@@ -414,6 +419,11 @@ namespace CyteTro.GarmeRel.Orcamentos
             // The quote is saved before products are picked so that the current ID_ORCAMENTO is
             // persisted before new child rows refer to it.
             oRCAMENTOBindingNavigatorSaveItem_Click(sender, e);
+            // A finalized quote takes no more products.
+            if (OrcamentoFinalizado())
+            {
+                return;
+            }
 
             FrmPesquisaProduto frm = new FrmPesquisaProduto();
 
@@ -484,6 +494,8 @@ namespace CyteTro.GarmeRel.Orcamentos
             ((DataRowView)oRCAMENTOBindingSource.Current)["DATA_VALIDADE"] = DateTime.Now;
 
             oRCAMENTOBindingSource.EndEdit();
+            // The children are reloaded for the new id, so a quote open before leaves none behind.
+            CarregarItems();
 
         }
 
@@ -761,10 +773,10 @@ namespace CyteTro.GarmeRel.Orcamentos
             // refuses finalized quotes.
             if(status != "F")
             {
-                ((DataRowView)oRCAMENTOBindingSource.Current)["STATUS_ORCAMENTO"] = "F";
-                // The status is set before saving, so the save handler's finalized check aborts at
-                // once and nothing is written here. The caller performs the updates itself.
+                // The quote is saved, and so totalled, before the status is set, since the save
+                // handler refuses finalized quotes. The caller then writes the new status.
                 oRCAMENTOBindingNavigatorSaveItem_Click(null, null);
+                ((DataRowView)oRCAMENTOBindingSource.Current)["STATUS_ORCAMENTO"] = "F";
             }
         }
 
@@ -836,9 +848,9 @@ namespace CyteTro.GarmeRel.Orcamentos
             gridView1.SetRowCellValue(linha, "PRODUTO_VALOR_TOTAL", vlrTotal);
             gridView1.SetRowCellValue(linha, "PRODUTO_CUSTO_TOTAL", (vlrCusto * qtde));
 
-            // The quote totals are refreshed after every line change so the footer labels stay
-            // current.
-            TotalizarOrcamento();
+            // The quote totals, VALOR_TOTAL included, are refreshed after every line change so
+            // the footer labels and the financing stay current.
+            ((DataRowView)oRCAMENTOBindingSource.Current)["VALOR_TOTAL"] = TotalizarOrcamento();
 
         }
 
@@ -901,6 +913,12 @@ namespace CyteTro.GarmeRel.Orcamentos
 
             this.btClienteCancela.Visible = !this.btClienteCancela.Visible;
             this.btClienteConfirma.Visible = !this.btClienteConfirma.Visible;
+
+            // With no client found the quote keeps its client data.
+            if (pos < 0)
+            {
+                return;
+            }
 
             ((DataRowView)this.oRCAMENTOBindingSource.Current)["CLIENTE_NOME"] = this.DadosCliente("NOME");
             ((DataRowView)this.oRCAMENTOBindingSource.Current)["CLIENTE_RAZAO"] = this.DadosCliente("RAZAO_SOCIAL");

@@ -177,9 +177,8 @@ namespace CyteTro.GarmeRel.Orcamentos {
 			CarregarOrcamentos();
 
 			txtData2.DateTime = DateTime.Now;
-			// The start date goes back as many days as the current month number. For example, on
-			// 15 March it becomes 12 March.
-			txtData1.DateTime = DateTime.Now.AddDays(-DateTime.Now.Month);
+			// The start date goes back one month. For example, on 15 March it becomes 15 February.
+			txtData1.DateTime = DateTime.Now.AddMonths(-1);
 		}
 
 		private void chkCliente_CheckedChanged(object sender, EventArgs e) {

@@ -40,6 +40,9 @@ namespace CyteTro.GarmeRel.Tests
                 parc.VALOR_PARCELA = 76.5m + i;
                 ds.ORCAMENTO_FINANCIAMENTO_PARC.AddORCAMENTO_FINANCIAMENTO_PARCRow(parc);
             }
+            // an instalment given no financing row is added without one
+            Assert.True(ds.ORCAMENTO_FINANCIAMENTO_PARC.AddORCAMENTO_FINANCIAMENTO_PARCRow(null, 1m).IsID_FINACIAMENTO_ITEMNull());
+            ds.ORCAMENTO_FINANCIAMENTO_PARC.Rows.RemoveAt(2);
             new ORCAMENTOTableAdapter().Update(ds.ORCAMENTO);
             new ORCAMENTO_PRODUTOTableAdapter().Update(ds.ORCAMENTO_PRODUTO);
             new ORCAMENTO_FINANCIAMENTOTableAdapter().Update(ds.ORCAMENTO_FINANCIAMENTO);

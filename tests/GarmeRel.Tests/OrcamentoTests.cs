@@ -149,6 +149,7 @@ namespace CyteTro.GarmeRel.Tests
                 OrcamentoDataSet.ORCAMENTO_PRODUTORow linha = Tela.Campo<OrcamentoDataSet>(frm, "orcamentoDataSet").ORCAMENTO_PRODUTO[0];
                 Assert.Equal(130m, linha.PRODUTO_VALOR_TOTAL);
                 Assert.Equal(12m, linha.PRODUTO_CUSTO_TOTAL);
+                Assert.Equal(130m, N(Tela.Atual(frm)["VALOR_TOTAL"]));
             }
         }
 
@@ -206,6 +207,10 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.Equal(0.42m, N(atual["VALOR_COMISSAO_OPERADOR"]));
                 Assert.Equal("Reabre item", Tela.Campo<OrcamentoDataSet>(frm, "orcamentoDataSet").ORCAMENTO_PRODUTO[0].PRODUTO_NOME);
                 Assert.StartsWith("Orçamento: " + id, frm.Text);
+
+                // a new quote from here starts with no products
+                Tela.Clicar(frm, "bindingNavigatorAddNewItem");
+                Assert.Equal(0, Tela.Campo<OrcamentoDataSet>(frm, "orcamentoDataSet").ORCAMENTO_PRODUTO.Count);
             }
         }
 
@@ -281,6 +286,10 @@ namespace CyteTro.GarmeRel.Tests
                 typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
                 DevExpress.XtraEditors.LookUpEdit cliente = Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cboCliente");
                 Assert.True(cliente.Visible);
+                // confirming with no client chosen copies none
+                Tela.Clicar(frm, "btClienteConfirma");
+                Assert.Equal(DBNull.Value, Tela.Atual(frm)["CLIENTE_NOME"]);
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
                 cliente.EditValue = 2;
                 cliente.DataBindings[0].WriteValue();
                 Tela.Clicar(frm, "btClienteConfirma");
@@ -306,12 +315,13 @@ namespace CyteTro.GarmeRel.Tests
         [Fact]
         public void FinalizadoNaoGravaMaisNemCancela()
         {
-            using (FrmOrcamento frm = Tela.Novo(0))
+            decimal tabela = Tela.Tabela(new object[] { "Finaliza item", 6m, 4m, 5m, 3m });
+            using (FrmOrcamento frm = Tela.Novo(tabela, "Finaliza item", 2))
             {
                 decimal id = N(Tela.Atual(frm)["ID_ORCAMENTO"]);
-                Tela.Clicar(frm, "oRCAMENTOBindingNavigatorSaveItem");
-                Dialogos.Responder(() => Tela.Clicar(frm, "finalizarOrçamentoToolStripMenuItem"));
+                Assert.Empty(Dialogos.Responder(() => Tela.Clicar(frm, "finalizarOrçamentoToolStripMenuItem")));
                 Assert.Equal("F", BancoFixture.Sql("SELECT STATUS_ORCAMENTO FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", id));
+                Assert.Equal(12m, N(BancoFixture.Sql("SELECT VALOR_TOTAL FROM ORCAMENTO WHERE ID_ORCAMENTO = @p0", id)));
 
                 Tela.Digitar(frm, "memoEdit1", "alterado");
                 Assert.Equal("Esse orçamento foi finalizado e não será permitido alterações", Dialogos.Responder(() => Tela.Clicar(frm, "oRCAMENTOBindingNavigatorSaveItem")).Single());
