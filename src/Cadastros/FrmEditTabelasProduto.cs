@@ -65,13 +65,21 @@ namespace CyteTro.GarmeRel.Cadastros
                 return;
             }
 
-            if (chkTodas.Checked)
+            // A removal that fails is reported; the reload below still shows the products.
+            try
             {
-                AppHelper.RemoverProdutos();
+                if (chkTodas.Checked)
+                {
+                    AppHelper.RemoverProdutos();
+                }
+                else
+                {
+                    AppHelper.RemoverProdutos(Convert.ToDecimal(cboTabela.EditValue));
+                }
             }
-            else
+            catch (FirebirdSql.Data.FirebirdClient.FbException ex)
             {
-                AppHelper.RemoverProdutos(Convert.ToDecimal(cboTabela.EditValue));
+                AppHelper.MensagemErro(ex.Message);
             }
             Carregar();
         }

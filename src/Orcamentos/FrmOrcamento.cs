@@ -419,8 +419,8 @@ namespace CyteTro.GarmeRel.Orcamentos
             // The quote is saved before products are picked so that the current ID_ORCAMENTO is
             // persisted before new child rows refer to it.
             oRCAMENTOBindingNavigatorSaveItem_Click(sender, e);
-            // A finalized quote takes no more products.
-            if (OrcamentoFinalizado())
+            // Without a quote, or on a finalized one, no products are added.
+            if (oRCAMENTOBindingSource.Current == null || OrcamentoFinalizado())
             {
                 return;
             }
@@ -521,7 +521,10 @@ namespace CyteTro.GarmeRel.Orcamentos
             // to the current row in memory.
             oRCAMENTOBindingNavigatorSaveItem_Click(sender, e);
 
-
+            if (oRCAMENTOBindingSource.Current == null)
+            {
+                return;
+            }
             ((DataRowView)oRCAMENTOBindingSource.Current)["VALOR_TOTAL"] = TotalizarOrcamento();
         }
 
@@ -716,7 +719,7 @@ namespace CyteTro.GarmeRel.Orcamentos
 
         private void toolPrint_Click(object sender, EventArgs e)
         {
-            object idOrcamento = ((DataRowView)oRCAMENTOBindingSource.Current)["ID_ORCAMENTO"];
+            object idOrcamento = oRCAMENTOBindingSource.Current == null ? null : ((DataRowView)oRCAMENTOBindingSource.Current)["ID_ORCAMENTO"];
             if (idOrcamento == null)
                 return;
             decimal id = decimal.Parse(idOrcamento.ToString());

@@ -242,7 +242,12 @@ namespace CyteTro.GarmeRel.Orcamentos {
 					return;
 				}
 
-				AppHelper.RemoverOrcamento(decimal.Parse(lvOrcamentos.SelectedItems[0].Text));
+				// A removal that fails is reported; the reload below still shows the quote.
+				try {
+					AppHelper.RemoverOrcamento(decimal.Parse(lvOrcamentos.SelectedItems[0].Text));
+				} catch (FbException ex) {
+					AppHelper.MensagemErro(ex.Message);
+				}
 				// The list is reloaded so the removed quote disappears from it.
 				CarregarOrcamentos();
 			}

@@ -20,7 +20,7 @@ namespace CyteTro.GarmeRel.Tests
         static string[] Listados(FrmOrcamentoListagem frm)
         {
             Tela.Clicar(frm, "btLocalizar");
-            return Tela.Campo<ListView>(frm, "lvOrcamentos").Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t).ToArray();
+            return Tela.Campo<ListView>(frm, "lvOrcamentos").Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(decimal.Parse).ToArray();
         }
 
         static ListView SelecionarPorCliente(FrmOrcamentoListagem frm, string nome)
