@@ -555,7 +555,7 @@ namespace CyteTro.GarmeRel.Orcamentos
             }
 
             // Financing is based on the quote's stored VALOR_TOTAL, which is written when the
-            // quote is saved or totalled. Any product edits made since then are not reflected.
+            // quote is saved or totalled and when a product line is edited.
             vlrTotalFinanciado = decimal.Parse(((DataRowView)oRCAMENTOBindingSource.Current)["VALOR_TOTAL"].ToString());
 
             // An empty down-payment field counts as zero.
