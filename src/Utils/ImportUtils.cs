@@ -334,10 +334,6 @@ namespace CyteTro.GarmeRel.Utils
                     cmdData.Connection = conn;
                     if (!modoAtualizacao)
                     {
-                        // The old rows are deleted in a separate connection and transaction that
-                        // commits right away. If the insert loop below fails and rolls back, the
-                        // price table is left empty.
-                        LimparTabelaProdutos(idTabela);
  	                    // The ID_TABELA_ITEM key comes from the GEN_TABELA_PRODUTO generator, so
  	                    // re-importing creates new keys for the same products.
  	                    cmdData.CommandText = "INSERT INTO TABELA_PRODUTO(ID_TABELA_ITEM, ID_EXTERNO, " + 
@@ -427,6 +423,16 @@ namespace CyteTro.GarmeRel.Utils
                     try
                     {
                         cmdData.Transaction = trans;
+                        if (!modoAtualizacao)
+                        {
+                            // The old rows are deleted in the same transaction as the inserts, so
+                            // a failing insert rolls the delete back and the table keeps them.
+                            using (FbCommand cmdLimpar = new FbCommand("DELETE FROM TABELA_PRODUTO WHERE ID_TABELA = @p1", conn, trans))
+                            {
+                                cmdLimpar.Parameters.Add(new FbParameter("@p1", idTabela));
+                                cmdLimpar.ExecuteNonQuery();
+                            }
+                        }
                         for (int i = 0; i < tabela.Rows.Count; i++)
                         {
                             try

@@ -122,6 +122,11 @@ namespace CyteTro.GarmeRel.Tests
             Assert.Equal(1, Convert.ToInt32(BancoFixture.Sql("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", id)));
             // converted at the stored rate 5: 1 * 5 * 1.2 = 6, / 0.60 = 10
             Assert.Equal(10m, Produto(id, "X3", "VALOR_VENDA"));
+
+            // a price larger than VALOR_CUSTO can hold fails the replace; the old products stay
+            ImportUtils.ImportarArquivo(Arquivo("X4;Quarto;1\nX5;Enorme;99999999999999999\n"), new[] { ";" }, false, false, true, 0, 1, 2);
+            Assert.ThrowsAny<Exception>(() => ImportUtils.ImportarTabela(id, false, true));
+            Assert.Equal(10m, Produto(id, "X3", "VALOR_VENDA"));
         }
 
         [Fact]
