@@ -564,6 +564,8 @@ namespace CyteTro.GarmeRel.Utils
             decimal vCusto = 0;
             decimal vCustoReal_Atac = 0;
 
+            percentTributos = Imposto();
+            decimal percAdicional = PercentualAdicional();
             string stringConexao = Properties.Settings.Default.StringConexao;
 
             using (FbConnection conn = new FbConnection(stringConexao))
@@ -640,16 +642,14 @@ namespace CyteTro.GarmeRel.Utils
 
                                 percentLucro = MargemLucro("V", vCusto);
                                 percentLucroAtac = MargemLucro("A", vCustoReal_Atac);
-                                // Unlike ImportarTabela, this path never loads the tax or
-                                // additional percentages. percentTributos stays zero, so only the
-                                // profit margin shapes the price. Example: cost 100 with a 25%
-                                // margin gives 100 / 0.75 = 133.33.
-                                percentTotal += 100 - (percentTributos + percentLucro);
+                                // The same markup as ImportarTabela: taxes, the additional share
+                                // and the profit margin.
+                                percentTotal += 100 - (percentTributos + percAdicional + percentLucro);
 
                                 vCusto = vCusto / (percentTotal / 100);
 
                                 percentTotal = 0;
-                                percentTotal += 100 - (percentTributos + percentLucroAtac);
+                                percentTotal += 100 - (percentTributos + percAdicional + percentLucroAtac);
                                 vCustoReal_Atac = vCustoReal_Atac / (percentTotal / 100);
 
                                 cmdData.Parameters["@ID_EXTERNO"].Value = tabela.Rows[i]["Codigo"].ToString();

@@ -130,7 +130,7 @@ namespace CyteTro.GarmeRel.Tests
         }
 
         [Fact]
-        public void ImportarTabelaComAtualizacaoUsaSoAMargem()
+        public void ImportarTabelaComAtualizacaoPrecificaComoImportarTabela()
         {
             CultureInfo cultura = Thread.CurrentThread.CurrentCulture;
             decimal id = NovaTabela();
@@ -145,8 +145,9 @@ namespace CyteTro.GarmeRel.Tests
                 Thread.CurrentThread.CurrentCulture = cultura;
             }
             Assert.Equal(1, Convert.ToInt32(BancoFixture.Sql("SELECT COUNT(*) FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", id)));
-            // 60 / 0.75
-            Assert.Equal(80m, Produto(id, "Y1", "VALOR_VENDA"));
+            // as ImportarTabela: 60 / 0.60 and 55 / 0.70
+            Assert.Equal(100m, Produto(id, "Y1", "VALOR_VENDA"));
+            Assert.Equal(78.571m, Produto(id, "Y1", "VALOR_VENDA_ATACADO"));
         }
 
         [Fact]
