@@ -1002,10 +1002,11 @@ namespace CyteTro.GarmeRel.Utils
         }
 
         /// <summary>
-        /// Reprices every product in every price table with the given rate. The price is only
-        /// VALOR_CUSTO times the rate plus the import rate. Margins, taxes and the additional share
-        /// are not applied here, so the result differs from what ImportarTabela stores. Example:
-        /// cost 10, rate 5, import 20% gives 60.
+        /// Reprices with the given rate the products of the price tables imported with currency
+        /// conversion (CONVERTER_MOEDA 1); the other tables hold local-currency costs and stay as
+        /// they are. The real cost is VALOR_CUSTO times the rate plus the import rate, and the sale
+        /// prices add taxes, the additional share and the margin as ImportarTabela does. Example:
+        /// cost 10, rate 5, import 20% gives a real cost of 60 and, at 40% in all, a price of 100.
         /// </summary>
         public static void AlterarPrecoProduto(decimal valorCotacao)
         {
@@ -1014,6 +1015,7 @@ namespace CyteTro.GarmeRel.Utils
 
             percentImposto = TaxaImportacao(TipoTaxa.ttVarejo);
             percentImpostoAtac = TaxaImportacao(TipoTaxa.ttAtacado);
+            decimal percentTributos = Imposto() + PercentualAdicional();
 
             string stringConexao = Properties.Settings.Default.StringConexao;
 
@@ -1022,7 +1024,7 @@ namespace CyteTro.GarmeRel.Utils
                 using (FbCommand cmdData = conn.CreateCommand())
                 {
                     cmdData.Connection = conn;
-                    cmdData.CommandText = "UPDATE TABELA_PRODUTO SET VALOR_VENDA = (VALOR_CUSTO * @DOLAR) + ((VALOR_CUSTO * @DOLAR) * @TAXA1) /100, VALOR_VENDA_ATACADO = (VALOR_CUSTO * @DOLAR) + ((VALOR_CUSTO * @DOLAR) * @TAXA2) / 100";
+                    cmdData.CommandText = "UPDATE TABELA_PRODUTO SET VALOR_CUSTO_REAL = (VALOR_CUSTO * @DOLAR) + ((VALOR_CUSTO * @DOLAR) * @TAXA1) /100, VALOR_CUSTO_REAL_ATACADO = (VALOR_CUSTO * @DOLAR) + ((VALOR_CUSTO * @DOLAR) * @TAXA2) / 100 WHERE ID_TABELA IN (SELECT ID_TABELA FROM TABELA WHERE CONVERTER_MOEDA = 1)";
 
                     conn.Open();
                     FbTransaction trans = conn.BeginTransaction();
@@ -1039,6 +1041,12 @@ namespace CyteTro.GarmeRel.Utils
                         param.Value = valorCotacao;
                         cmdData.Parameters.Add(param);
                         cmdData.Transaction = trans;
+                        cmdData.ExecuteNonQuery();
+                        cmdData.CommandText = "UPDATE TABELA_PRODUTO SET VALOR_VENDA = VALOR_CUSTO_REAL * 100 / (100 - (@TRIBUTOS + COALESCE((SELECT PERC_LUCRO FROM PRC_MARGEM_LUCRO(VALOR_CUSTO_REAL)), 0))), " +
+                                              "VALOR_VENDA_ATACADO = VALOR_CUSTO_REAL_ATACADO * 100 / (100 - (@TRIBUTOS + COALESCE((SELECT PERC_LUCRO FROM PRC_MARGEM_LUCRO_ATACADO(VALOR_CUSTO_REAL_ATACADO)), 0))) " +
+                                              "WHERE ID_TABELA IN (SELECT ID_TABELA FROM TABELA WHERE CONVERTER_MOEDA = 1)";
+                        cmdData.Parameters.Clear();
+                        cmdData.Parameters.Add(new FbParameter("@TRIBUTOS", percentTributos));
                         cmdData.ExecuteNonQuery();
                         trans.Commit();
                     }

@@ -165,11 +165,18 @@ namespace CyteTro.GarmeRel.Tests
             Assert.Equal(20m, ImportUtils.TaxaImportacao(ImportUtils.TipoTaxa.ttVarejo));
             Assert.Equal(10m, ImportUtils.TaxaImportacao(ImportUtils.TipoTaxa.ttAtacado));
 
-            decimal id = NovaTabela();
-            BancoFixture.Sql("INSERT INTO TABELA_PRODUTO (ID_TABELA_ITEM, ID_TABELA, ID_EXTERNO, VALOR_CUSTO) VALUES (GEN_ID(GEN_TABELA_PRODUTO, 1), @p0, 'Z1', 10)", id);
-            ImportUtils.AlterarPrecoProduto(5m);
-            Assert.Equal(60m, Produto(id, "Z1", "VALOR_VENDA"));
-            Assert.Equal(55m, Produto(id, "Z1", "VALOR_VENDA_ATACADO"));
+            decimal convertida = NovaTabela();
+            BancoFixture.Sql("UPDATE TABELA SET CONVERTER_MOEDA = 1 WHERE ID_TABELA = @p0", convertida);
+            ImportUtils.ImportarArquivo(Arquivo("Z1;Item;1\n"), new[] { ";" }, false, false, true, 0, 1, 2);
+            ImportUtils.ImportarTabela(convertida, false, true);
+            decimal local = NovaTabela();
+            ImportUtils.ImportarArquivo(Arquivo("Z1;Item;50\n"), new[] { ";" }, false, false, true, 0, 1, 2);
+            ImportUtils.ImportarTabela(local, false, false);
+            ImportUtils.AlterarPrecoProduto(10m);
+            // only the converted table follows the rate, as ImportarTabela prices it: 1 * 10 * 1.2 / 0.60 and 1 * 10 * 1.1 / 0.70
+            Assert.Equal(20m, Produto(convertida, "Z1", "VALOR_VENDA"));
+            Assert.Equal(15.714m, Produto(convertida, "Z1", "VALOR_VENDA_ATACADO"));
+            Assert.Equal(100m, Produto(local, "Z1", "VALOR_VENDA"));
         }
     }
 }
