@@ -173,8 +173,8 @@ namespace CyteTro.GarmeRel.Utils
 
         /// <summary>
         /// The fixed-width overload works the same way. tamanhos gives each field's width in
-        /// characters, and field indexes refer to positions in that list. The file is read with the
-        /// parser's default encoding, not Encoding.Default as the delimited overload does.
+        /// characters, and field indexes refer to positions in that list. The file is read with
+        /// Encoding.Default, as the delimited overload does and as LerArquivoHttp writes it.
         /// </summary>
         public static void ImportarArquivo(string arquivo, int[] tamanhos, bool converteMoeda, bool convertePontuacao, bool ignorarValorZerado, int campoCodigo, int campoDescricao, int campoValor)
         {
@@ -196,7 +196,7 @@ namespace CyteTro.GarmeRel.Utils
                 path = arquivo;
             }
 
-            using (TextFieldParser parser = new TextFieldParser(path))
+            using (TextFieldParser parser = new TextFieldParser(path, Encoding.Default))
             {
                 parser.TextFieldType = FieldType.FixedWidth;
                 parser.FieldWidths = tamanhos;
