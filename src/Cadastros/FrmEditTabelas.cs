@@ -110,7 +110,8 @@ namespace CyteTro.GarmeRel.Cadastros
 
         private void btCarregarArquivo_Click(object sender, EventArgs e)
         {
-            if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
+            // With no table on screen there is no row to take the path.
+            if (this.tABELABindingSource.Current != null && this.openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 ((DataRowView)this.tABELABindingSource.Current)["ORIGEM"] = this.openFileDialog1.FileName;
                 // The row was changed directly, not through a control. ResetCurrentItem makes the

@@ -80,6 +80,25 @@ namespace CyteTro.GarmeRel.Tests
         }
 
         [Fact]
+        public void ProcurarArquivoSemTabelas()
+        {
+            using (FrmEditTabelas f = new FrmEditTabelas())
+            {
+                f.Show();
+                while (Achar<BindingNavigator>(f, "tABELABindingNavigator").BindingSource.Count > 0)
+                    Clicar(f, "bindingNavigatorDeleteItem");
+                // no table left: the browse button must not fail (were the open dialog shown, a file is typed and opened)
+                string arquivo = Path.GetTempFileName();
+                Dialogos.Tratar(() => Achar<Button>(f, "btCarregarArquivo").PerformClick(), d =>
+                {
+                    d.Controls.OfType<ComboBox>().First(c => c.Text == "").Text = arquivo;
+                    ((Button)d.AcceptButton).PerformClick();
+                    return true;
+                });
+            }
+        }
+
+        [Fact]
         public void TestarDelimitadoMostraLinhasEImportaEAtualiza()
         {
             decimal id = NovaTabela("x;Parafuso;A1;50\nx;Porca;A2;25\n", ";", new object[] { null, null, null }, new object[] { 3, 2, 4 });
