@@ -87,13 +87,13 @@ namespace CyteTro.GarmeRel.Cadastros
             if (this.txtDadosDelimitador.Text.Trim() == "")
             {
                 // Each position above zero is made zero-based before the call, so field 3 becomes
-                // index 2. Each combo means "Sim" only at index 1; any other index, including -1
-                // for no selection, reads as false.
-                ImportUtils.ImportarArquivo(this.txtDadosOrigem.Text, new int[] { int.Parse(this.txtDadosCodigo.Text), int.Parse(this.txtDadosNome.Text), int.Parse(this.txtDadosValor.Text) }, (this.cboMoeda.SelectedIndex == 1 ? true : false), (this.cboPontoVirgula.SelectedIndex == 1 ? true : false), (this.cboIgnora.SelectedIndex == 1 ? true : false), (posCampoCodigo <= 0 ? 1 : posCampoCodigo - 1), (posCampoDescricao <= 0 ? 2 : posCampoDescricao - 1), (posCampoValor <= 0 ? 3 : posCampoValor - 1));
+                // index 2; zero or less reads the default field. Each combo means "Sim" only at
+                // index 1; any other index, including -1 for no selection, reads as false.
+                ImportUtils.ImportarArquivo(this.txtDadosOrigem.Text, new int[] { int.Parse(this.txtDadosCodigo.Text), int.Parse(this.txtDadosNome.Text), int.Parse(this.txtDadosValor.Text) }, (this.cboMoeda.SelectedIndex == 1 ? true : false), (this.cboPontoVirgula.SelectedIndex == 1 ? true : false), (this.cboIgnora.SelectedIndex == 1 ? true : false), (posCampoCodigo <= 0 ? 0 : posCampoCodigo - 1), (posCampoDescricao <= 0 ? 1 : posCampoDescricao - 1), (posCampoValor <= 0 ? 2 : posCampoValor - 1));
             }
             else
             {
-                ImportUtils.ImportarArquivo(this.txtDadosOrigem.Text, new string[] { this.txtDadosDelimitador.Text }, (this.cboMoeda.SelectedIndex == 1 ? true : false), (this.cboPontoVirgula.SelectedIndex == 1 ? true : false), (this.cboIgnora.SelectedIndex == 1 ? true : false), (posCampoCodigo <= 0 ? 1 : posCampoCodigo - 1), (posCampoDescricao <= 0 ? 2 : posCampoDescricao - 1), (posCampoValor <= 0 ? 3 : posCampoValor - 1));
+                ImportUtils.ImportarArquivo(this.txtDadosOrigem.Text, new string[] { this.txtDadosDelimitador.Text }, (this.cboMoeda.SelectedIndex == 1 ? true : false), (this.cboPontoVirgula.SelectedIndex == 1 ? true : false), (this.cboIgnora.SelectedIndex == 1 ? true : false), (posCampoCodigo <= 0 ? 0 : posCampoCodigo - 1), (posCampoDescricao <= 0 ? 1 : posCampoDescricao - 1), (posCampoValor <= 0 ? 2 : posCampoValor - 1));
             }
 
             // The id comes from the bound label's text, so a current record with an id is
