@@ -80,8 +80,6 @@ namespace CyteTro.GarmeRel.Cadastros
                 posCampoValor = short.Parse(this.txtCampoValor.Text);
             }
 
-            FrmTestarConfiguracao oFrmConfiguracao = new FrmTestarConfiguracao();
-
             // An empty or blank delimiter selects fixed-width mode. The three width boxes then
             // must hold integers, or int.Parse throws.
             if (this.txtDadosDelimitador.Text.Trim() == "")
@@ -95,6 +93,8 @@ namespace CyteTro.GarmeRel.Cadastros
             {
                 ImportUtils.ImportarArquivo(this.txtDadosOrigem.Text, new string[] { this.txtDadosDelimitador.Text }, (this.cboMoeda.SelectedIndex == 1 ? true : false), (this.cboPontoVirgula.SelectedIndex == 1 ? true : false), (this.cboIgnora.SelectedIndex == 1 ? true : false), (posCampoCodigo <= 0 ? 0 : posCampoCodigo - 1), (posCampoDescricao <= 0 ? 1 : posCampoDescricao - 1), (posCampoValor <= 0 ? 2 : posCampoValor - 1));
             }
+
+            FrmTestarConfiguracao oFrmConfiguracao = new FrmTestarConfiguracao();
 
             // The id comes from the bound label's text, so a current record with an id is
             // required.
