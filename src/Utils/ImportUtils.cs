@@ -582,10 +582,9 @@ namespace CyteTro.GarmeRel.Utils
                     cmdData.Parameters.Add(param);
                     param = new FbParameter("@NOME", FbDbType.VarChar);
                     param.Charset = FbCharset.Windows1252;
-                    // NOME is limited to 80 characters here, but to 200 in ImportarTabela. Longer
-                    // descriptions may be rejected or cut, depending on the provider and the
-                    // procedure.
-                    param.Size = 80;
+                    // The provider cuts the value to Size, so it takes the 200 characters NOME
+                    // holds, as in ImportarTabela.
+                    param.Size = 200;
                     cmdData.Parameters.Add(param);
                     param = new FbParameter("@VALOR_CUSTO", FbDbType.Decimal);
                     param.Precision = 15;

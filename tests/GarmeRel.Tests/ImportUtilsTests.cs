@@ -136,7 +136,7 @@ namespace CyteTro.GarmeRel.Tests
             decimal id = NovaTabela();
             try
             {
-                ImportUtils.ImportarArquivo(Arquivo("Y1;Item;50\n"), new[] { ";" }, false, false, true, 0, 1, 2);
+                ImportUtils.ImportarArquivo(Arquivo("Y1;" + new string('I', 120) + ";50\n"), new[] { ";" }, false, false, true, 0, 1, 2);
                 ImportUtils.ImportarTabelaComAtualizacao(id, false);
                 ImportUtils.ImportarTabelaComAtualizacao(id, false);
             }
@@ -148,6 +148,8 @@ namespace CyteTro.GarmeRel.Tests
             // as ImportarTabela: 60 / 0.60 and 55 / 0.70
             Assert.Equal(100m, Produto(id, "Y1", "VALOR_VENDA"));
             Assert.Equal(78.571m, Produto(id, "Y1", "VALOR_VENDA_ATACADO"));
+            // the whole description, as NOME holds 200
+            Assert.Equal(new string('I', 120), BancoFixture.Sql("SELECT NOME FROM TABELA_PRODUTO WHERE ID_TABELA = @p0", id));
         }
 
         [Fact]
