@@ -283,13 +283,15 @@ namespace CyteTro.GarmeRel.Tests
             using (FrmOrcamento frm = Tela.Novo(0))
             {
                 LinkLabel link = Tela.Campo<LinkLabel>(frm, "lnkCliente");
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                // "Atribuir cliente ao orçamento" opens the client pick
+                Action escolherCliente = () => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                escolherCliente();
                 DevExpress.XtraEditors.LookUpEdit cliente = Tela.Campo<DevExpress.XtraEditors.LookUpEdit>(frm, "cboCliente");
                 Assert.True(cliente.Visible);
                 // confirming with no client chosen copies none
                 Tela.Clicar(frm, "btClienteConfirma");
                 Assert.Equal(DBNull.Value, Tela.Atual(frm)["CLIENTE_NOME"]);
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                escolherCliente();
                 cliente.EditValue = 2;
                 cliente.DataBindings[0].WriteValue();
                 Tela.Clicar(frm, "btClienteConfirma");
@@ -303,7 +305,7 @@ namespace CyteTro.GarmeRel.Tests
                 Assert.False(cliente.Visible);
 
                 // picking the first client after another one moves to it too, and the fields show it
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                escolherCliente();
                 cliente.EditValue = 1;
                 cliente.DataBindings[0].WriteValue();
                 Tela.Clicar(frm, "btClienteConfirma");
